@@ -1,0 +1,7 @@
+namespace RALNEZO.ILR.Model.Loose.ReadWrite.Interface
+{
+    public interface IParentRelationshipSetter
+    {
+        void SetParent(object parent);
+    }
+}

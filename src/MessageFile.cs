@@ -1,0 +1,7 @@
+namespace RALNEZO.ILR.Model.Loose.ReadWrite
+{
+    public class MessageFile
+    {
+        public string Filename { get; set; }
+    }
+}

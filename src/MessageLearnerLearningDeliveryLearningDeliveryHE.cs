@@ -1,0 +1,10 @@
+namespace RALNEZO.ILR.Model.Loose.ReadWrite
+{
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute("MessageLearnerLearningDeliveryLearningDeliveryHE", Namespace="ILR/2026-27", AnonymousType=true)]
+    public class MessageLearnerLearningDeliveryLearningDeliveryHE
+    {
+    }
+}
