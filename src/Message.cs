@@ -32,6 +32,9 @@ namespace RALNEZO.ILR.Model.Loose.ReadWrite
             _learner = new List<MessageLearner>();
         }
 
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any { get; set; }
+
         [System.Xml.Serialization.XmlElementAttribute("Learner")]
         public List<MessageLearner> Learner
         {
@@ -56,5 +59,8 @@ namespace RALNEZO.ILR.Model.Loose.ReadWrite
         {
             get { return Learner.Count != 0; }
         }
+
+        [System.Xml.Serialization.XmlAnyElementAttribute("LearnerDestinationandProgression", Namespace="ILR/2026-27")]
+        public System.Xml.XmlElement[] LearnerDestinationandProgression { get; set; }
     }
 }

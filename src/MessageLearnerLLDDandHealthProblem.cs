@@ -6,5 +6,7 @@ namespace RALNEZO.ILR.Model.Loose.ReadWrite
     [System.Xml.Serialization.XmlTypeAttribute("MessageLearnerLLDDandHealthProblem", Namespace="ILR/2026-27", AnonymousType=true)]
     public class MessageLearnerLLDDandHealthProblem
     {
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any { get; set; }
     }
 }

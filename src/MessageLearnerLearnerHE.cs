@@ -31,6 +31,9 @@ namespace RALNEZO.ILR.Model.Loose.ReadWrite
             _learnerHEFinancialSupport = new List<MessageLearnerLearnerHELearnerHEFinancialSupport>();
         }
 
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any { get; set; }
+
         [System.Xml.Serialization.XmlElementAttribute("LearnerHEFinancialSupport")]
         public List<MessageLearnerLearnerHELearnerHEFinancialSupport> LearnerHEFinancialSupport
         {

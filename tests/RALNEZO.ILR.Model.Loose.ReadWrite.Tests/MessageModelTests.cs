@@ -128,6 +128,34 @@ namespace RALNEZO.ILR.Model.Loose.ReadWrite.Tests
         }
 
         [Fact]
+        public void WritingBack_KeepsTheContentThatIsNotModelled()
+        {
+            var read = XElement.Parse(@"<Message xmlns=""ILR/2026-27"">
+  <Header><CollectionDetails><Collection>ILR</Collection></CollectionDetails></Header>
+  <LearningProvider><UKPRN>10000001</UKPRN></LearningProvider>
+  <Learner>
+    <LearnRefNumber>L0001</LearnRefNumber>
+    <LearnerFAM><LearnFAMType>EHC</LearnFAMType><LearnFAMCode>1</LearnFAMCode></LearnerFAM>
+    <LearnerHE>
+      <UCASPERID>1234567890</UCASPERID>
+      <LearnerHEFinancialSupport><FINTYPE>2</FINTYPE></LearnerHEFinancialSupport>
+    </LearnerHE>
+    <LearningDelivery>
+      <LearnAimRef>ZPROG001</LearnAimRef>
+      <LearningDeliveryHE><NUMHUS>2</NUMHUS></LearningDeliveryHE>
+    </LearningDelivery>
+  </Learner>
+  <LearnerDestinationandProgression><LearnRefNumber>L0001</LearnRefNumber></LearnerDestinationandProgression>
+</Message>");
+
+            var written = Write(Read(read.ToString()));
+            written.Attributes().Where(attribute => attribute.IsNamespaceDeclaration).Remove();
+            read.Attributes().Where(attribute => attribute.IsNamespaceDeclaration).Remove();
+
+            Assert.Equal(read.ToString(), written.ToString());
+        }
+
+        [Fact]
         public void LinkedRecords_GiveTheirFileNameAndLearnerReference()
         {
             var message = Read(Sample);
